@@ -676,7 +676,7 @@ namespace _5x5_Matrix_Code_Generator
 		/// </summary>
 		private void PictureBox1_Click(object sender, EventArgs e)
 		{
-			RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		/// <summary>
@@ -758,122 +758,122 @@ namespace _5x5_Matrix_Code_Generator
 
 		private void PictureBox25_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox21_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox24_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox22_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox23_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox17_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox19_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox20_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox16_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox18_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox12_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox14_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox15_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox11_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox13_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox7_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox9_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox10_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox6_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox8_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox5_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox4_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox3_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void PictureBox2_Click(object sender, EventArgs e)
 		{
-			this.RefreshCode(RuntimeHelpers.GetObjectValue(sender));
+			RefreshCode(sender);
 		}
 
 		private void Form1_Load(object sender, EventArgs e)
