@@ -38,15 +38,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox1_Click;
 				if (_PictureBox1 != null)
 				{
-					_PictureBox1.Click -= value2;
+					_PictureBox1.Click -= PictureBox1_Click;
 				}
 				_PictureBox1 = value;
 				if (_PictureBox1 != null)
 				{
-					_PictureBox1.Click += value2;
+					_PictureBox1.Click += PictureBox1_Click;
 				}
 			}
 		}
@@ -60,15 +59,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox2_Click;
 				if (_PictureBox2 != null)
 				{
-					_PictureBox2.Click -= value2;
+					_PictureBox2.Click -= PictureBox2_Click;
 				}
 				_PictureBox2 = value;
 				if (_PictureBox2 != null)
 				{
-					_PictureBox2.Click += value2;
+					_PictureBox2.Click += PictureBox2_Click;
 				}
 			}
 		}
@@ -82,15 +80,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox3_Click;
 				if (_PictureBox3 != null)
 				{
-					_PictureBox3.Click -= value2;
+					_PictureBox3.Click -= PictureBox3_Click;
 				}
 				_PictureBox3 = value;
 				if (_PictureBox3 != null)
 				{
-					_PictureBox3.Click += value2;
+					_PictureBox3.Click += PictureBox3_Click;
 				}
 			}
 		}
@@ -104,15 +101,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox4_Click;
 				if (_PictureBox4 != null)
 				{
-					_PictureBox4.Click -= value2;
+					_PictureBox4.Click -= PictureBox4_Click;
 				}
 				_PictureBox4 = value;
 				if (_PictureBox4 != null)
 				{
-					_PictureBox4.Click += value2;
+					_PictureBox4.Click += PictureBox4_Click;
 				}
 			}
 		}
@@ -126,15 +122,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox5_Click;
 				if (_PictureBox5 != null)
 				{
-					_PictureBox5.Click -= value2;
+					_PictureBox5.Click -= PictureBox5_Click;
 				}
 				_PictureBox5 = value;
 				if (_PictureBox5 != null)
 				{
-					_PictureBox5.Click += value2;
+					_PictureBox5.Click += PictureBox5_Click;
 				}
 			}
 		}
@@ -151,15 +146,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = GroupBox1_Enter;
 				if (_GroupBox1 != null)
 				{
-					_GroupBox1.Enter -= value2;
+					_GroupBox1.Enter -= GroupBox1_Enter;
 				}
 				_GroupBox1 = value;
 				if (_GroupBox1 != null)
 				{
-					_GroupBox1.Enter += value2;
+					_GroupBox1.Enter += GroupBox1_Enter;
 				}
 			}
 		}
@@ -173,15 +167,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox21_Click;
 				if (_PictureBox21 != null)
 				{
-					_PictureBox21.Click -= value2;
+					_PictureBox21.Click -= PictureBox21_Click;
 				}
 				_PictureBox21 = value;
 				if (_PictureBox21 != null)
 				{
-					_PictureBox21.Click += value2;
+					_PictureBox21.Click += PictureBox21_Click;
 				}
 			}
 		}
@@ -195,15 +188,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox22_Click;
 				if (_PictureBox22 != null)
 				{
-					_PictureBox22.Click -= value2;
+					_PictureBox22.Click -= PictureBox22_Click;
 				}
 				_PictureBox22 = value;
 				if (_PictureBox22 != null)
 				{
-					_PictureBox22.Click += value2;
+					_PictureBox22.Click += PictureBox22_Click;
 				}
 			}
 		}
@@ -217,15 +209,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox23_Click;
 				if (_PictureBox23 != null)
 				{
-					_PictureBox23.Click -= value2;
+					_PictureBox23.Click -= PictureBox23_Click;
 				}
 				_PictureBox23 = value;
 				if (_PictureBox23 != null)
 				{
-					_PictureBox23.Click += value2;
+					_PictureBox23.Click += PictureBox23_Click;
 				}
 			}
 		}
@@ -239,15 +230,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox24_Click;
 				if (_PictureBox24 != null)
 				{
-					_PictureBox24.Click -= value2;
+					_PictureBox24.Click -= PictureBox24_Click;
 				}
 				_PictureBox24 = value;
 				if (_PictureBox24 != null)
 				{
-					_PictureBox24.Click += value2;
+					_PictureBox24.Click += PictureBox24_Click;
 				}
 			}
 		}
@@ -261,15 +251,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox25_Click;
 				if (_PictureBox25 != null)
 				{
-					_PictureBox25.Click -= value2;
+					_PictureBox25.Click -= PictureBox25_Click;
 				}
 				_PictureBox25 = value;
 				if (_PictureBox25 != null)
 				{
-					_PictureBox25.Click += value2;
+					_PictureBox25.Click += PictureBox25_Click;
 				}
 			}
 		}
@@ -283,15 +272,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox16_Click;
 				if (_PictureBox16 != null)
 				{
-					_PictureBox16.Click -= value2;
+					_PictureBox16.Click -= PictureBox16_Click;
 				}
 				_PictureBox16 = value;
 				if (_PictureBox16 != null)
 				{
-					_PictureBox16.Click += value2;
+					_PictureBox16.Click += PictureBox16_Click;
 				}
 			}
 		}
@@ -305,15 +293,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox17_Click;
 				if (_PictureBox17 != null)
 				{
-					_PictureBox17.Click -= value2;
+					_PictureBox17.Click -= PictureBox17_Click;
 				}
 				_PictureBox17 = value;
 				if (_PictureBox17 != null)
 				{
-					_PictureBox17.Click += value2;
+					_PictureBox17.Click += PictureBox17_Click;
 				}
 			}
 		}
@@ -327,15 +314,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox18_Click;
 				if (_PictureBox18 != null)
 				{
-					_PictureBox18.Click -= value2;
+					_PictureBox18.Click -= PictureBox18_Click;
 				}
 				_PictureBox18 = value;
 				if (_PictureBox18 != null)
 				{
-					_PictureBox18.Click += value2;
+					_PictureBox18.Click += PictureBox18_Click;
 				}
 			}
 		}
@@ -349,15 +335,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox19_Click;
 				if (_PictureBox19 != null)
 				{
-					_PictureBox19.Click -= value2;
+					_PictureBox19.Click -= PictureBox19_Click;
 				}
 				_PictureBox19 = value;
 				if (_PictureBox19 != null)
 				{
-					_PictureBox19.Click += value2;
+					_PictureBox19.Click += PictureBox19_Click;
 				}
 			}
 		}
@@ -371,15 +356,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox20_Click;
 				if (_PictureBox20 != null)
 				{
-					_PictureBox20.Click -= value2;
+					_PictureBox20.Click -= PictureBox20_Click;
 				}
 				_PictureBox20 = value;
 				if (_PictureBox20 != null)
 				{
-					_PictureBox20.Click += value2;
+					_PictureBox20.Click += PictureBox20_Click;
 				}
 			}
 		}
@@ -393,15 +377,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox11_Click;
 				if (_PictureBox11 != null)
 				{
-					_PictureBox11.Click -= value2;
+					_PictureBox11.Click -= PictureBox11_Click;
 				}
 				_PictureBox11 = value;
 				if (_PictureBox11 != null)
 				{
-					_PictureBox11.Click += value2;
+					_PictureBox11.Click += PictureBox11_Click;
 				}
 			}
 		}
@@ -415,15 +398,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox12_Click;
 				if (_PictureBox12 != null)
 				{
-					_PictureBox12.Click -= value2;
+					_PictureBox12.Click -= PictureBox12_Click;
 				}
 				_PictureBox12 = value;
 				if (_PictureBox12 != null)
 				{
-					_PictureBox12.Click += value2;
+					_PictureBox12.Click += PictureBox12_Click;
 				}
 			}
 		}
@@ -437,15 +419,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox13_Click;
 				if (_PictureBox13 != null)
 				{
-					_PictureBox13.Click -= value2;
+					_PictureBox13.Click -= PictureBox13_Click;
 				}
 				_PictureBox13 = value;
 				if (_PictureBox13 != null)
 				{
-					_PictureBox13.Click += value2;
+					_PictureBox13.Click += PictureBox13_Click;
 				}
 			}
 		}
@@ -459,15 +440,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox14_Click;
 				if (_PictureBox14 != null)
 				{
-					_PictureBox14.Click -= value2;
+					_PictureBox14.Click -= PictureBox14_Click;
 				}
 				_PictureBox14 = value;
 				if (_PictureBox14 != null)
 				{
-					_PictureBox14.Click += value2;
+					_PictureBox14.Click += PictureBox14_Click;
 				}
 			}
 		}
@@ -481,15 +461,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox15_Click;
 				if (_PictureBox15 != null)
 				{
-					_PictureBox15.Click -= value2;
+					_PictureBox15.Click -= PictureBox15_Click;
 				}
 				_PictureBox15 = value;
 				if (_PictureBox15 != null)
 				{
-					_PictureBox15.Click += value2;
+					_PictureBox15.Click += PictureBox15_Click;
 				}
 			}
 		}
@@ -503,15 +482,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox6_Click;
 				if (_PictureBox6 != null)
 				{
-					_PictureBox6.Click -= value2;
+					_PictureBox6.Click -= PictureBox6_Click;
 				}
 				_PictureBox6 = value;
 				if (_PictureBox6 != null)
 				{
-					_PictureBox6.Click += value2;
+					_PictureBox6.Click += PictureBox6_Click;
 				}
 			}
 		}
@@ -525,15 +503,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox7_Click;
 				if (_PictureBox7 != null)
 				{
-					_PictureBox7.Click -= value2;
+					_PictureBox7.Click -= PictureBox7_Click;
 				}
 				_PictureBox7 = value;
 				if (_PictureBox7 != null)
 				{
-					_PictureBox7.Click += value2;
+					_PictureBox7.Click += PictureBox7_Click;
 				}
 			}
 		}
@@ -547,15 +524,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox8_Click;
 				if (_PictureBox8 != null)
 				{
-					_PictureBox8.Click -= value2;
+					_PictureBox8.Click -= PictureBox8_Click;
 				}
 				_PictureBox8 = value;
 				if (_PictureBox8 != null)
 				{
-					_PictureBox8.Click += value2;
+					_PictureBox8.Click += PictureBox8_Click;
 				}
 			}
 		}
@@ -569,15 +545,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox9_Click;
 				if (_PictureBox9 != null)
 				{
-					_PictureBox9.Click -= value2;
+					_PictureBox9.Click -= PictureBox9_Click;
 				}
 				_PictureBox9 = value;
 				if (_PictureBox9 != null)
 				{
-					_PictureBox9.Click += value2;
+					_PictureBox9.Click += PictureBox9_Click;
 				}
 			}
 		}
@@ -591,15 +566,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = PictureBox10_Click;
 				if (_PictureBox10 != null)
 				{
-					_PictureBox10.Click -= value2;
+					_PictureBox10.Click -= PictureBox10_Click;
 				}
 				_PictureBox10 = value;
 				if (_PictureBox10 != null)
 				{
-					_PictureBox10.Click += value2;
+					_PictureBox10.Click += PictureBox10_Click;
 				}
 			}
 		}
@@ -617,15 +591,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = RichTextBox1_TextChanged;
 				if (_RichTextBox1 != null)
 				{
-					_RichTextBox1.TextChanged -= value2;
+					_RichTextBox1.TextChanged -= RichTextBox1_TextChanged;
 				}
 				_RichTextBox1 = value;
 				if (_RichTextBox1 != null)
 				{
-					_RichTextBox1.TextChanged += value2;
+					_RichTextBox1.TextChanged += RichTextBox1_TextChanged;
 				}
 			}
 		}
@@ -657,15 +630,14 @@ namespace _5x5_Matrix_Code_Generator
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value2;
+					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value2;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
