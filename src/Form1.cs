@@ -658,70 +658,68 @@ namespace _5x5_Matrix_Code_Generator
 		/// </summary>
 		public void RefreshCode(object sender)
 		{
-            // The sender arrives as object, so BackColor is read late-bound; this works for any
-            // control that has a BackColor property.
-            object obj = NewLateBinding.LateGet(sender, null, "BackColor", new object[0], null, null, null);
-            // If the late-bound read returns null, the colour becomes default(Color), which never
-            // equals ac, so the cell is switched on.
-            Color color = (obj == null) ? default(Color) : (Color)obj;
-            // Color equality compares the colour's name as well as its ARGB value. Cells therefore
-            // count as lit only when they were set from ac itself. A colour with the same ARGB
-            // value but built another way would read as 0.
-            if (color == ac)
-            {
-                // A lit cell goes to off. Any other colour, including the designer's starting
-                // DarkRed, goes to ac.
-                NewLateBinding.LateSet(sender, null, "BackColor", new object[]
-                {
-            off
-                }, null, null);
-            }
-            else
-            {
-                NewLateBinding.LateSet(sender, null, "BackColor", new object[]
-                {
-            ac
-                }, null, null);
-            }
-            // The toggle above must run before this scan, so the clicked cell's new state is
-            // included in the output.
-            string text = "";
-            string str = text;
-            // Cells are read by their place on screen, left to right and top to bottom, not by the
-            // number in their names. In each row, the Location X values run 13, 34, 55, 76 and 97,
-            // so row two reads 8, 6, 10, 9, 7. After moving or adding a cell, reorder these lines
-            // to match, or the string will no longer follow the grid.
-            string str2 = Conversions.ToString(-Conversion.Val(PictureBox1.BackColor == ac));
-            str += str2;
-            str += Conversions.ToString(-Conversion.Val(PictureBox2.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox3.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox4.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox5.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox8.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox6.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox10.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox9.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox7.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox13.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox11.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox15.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox14.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox12.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox18.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox16.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox20.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox19.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox17.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox23.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox21.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox25.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox24.BackColor == ac));
-            str += Conversions.ToString(-Conversion.Val(PictureBox22.BackColor == ac));
-            // The TextBox gets the bare pattern. The RichTextBox gets it wrapped as a two-line
-            // snippet, CTL = "<pattern>" followed by CodeToLED(). Both are overwritten on every
-            // click, so hand edits there are lost.
-            this.TextBox1.Text = str;
-            this.RichTextBox1.Text = "CTL = \"" + str + "\"\r\nCodeToLED()";
+			// The sender arrives as object, so BackColor is read late-bound; this works for any
+			// control that has a BackColor property.
+			object obj = NewLateBinding.LateGet(sender, null, "BackColor", new object[0], null, null, null);
+			// If the late-bound read returns null, the colour becomes default(Color), which never
+			// equals ac, so the cell is switched on.
+			Color color = (obj == null) ? default(Color) : (Color)obj;
+			// Color equality compares the colour's name as well as its ARGB value. Cells therefore
+			// count as lit only when they were set from ac itself. A colour with the same ARGB
+			// value but built another way would read as 0.
+			if (color == ac)
+			{
+				// A lit cell goes to off. Any other colour, including the designer's starting
+				// DarkRed, goes to ac.
+				NewLateBinding.LateSet(sender, null, "BackColor", new object[]
+				{
+					off
+				}, null, null);
+			}
+			else
+			{
+				NewLateBinding.LateSet(sender, null, "BackColor", new object[]
+				{
+					ac
+				}, null, null);
+			}
+			// The toggle above must run before this scan, so the clicked cell's new state is
+			// included in the output.
+			string str = "";
+			// Cells are read by their place on screen, left to right and top to bottom, not by the
+			// number in their names. In each row, the Location X values run 13, 34, 55, 76 and 97,
+			// so row two reads 8, 6, 10, 9, 7. After moving or adding a cell, reorder these lines
+			// to match, or the string will no longer follow the grid.
+			str += Conversions.ToString(-Conversion.Val(PictureBox1.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox2.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox3.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox4.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox5.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox8.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox6.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox10.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox9.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox7.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox13.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox11.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox15.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox14.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox12.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox18.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox16.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox20.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox19.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox17.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox23.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox21.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox25.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox24.BackColor == ac));
+			str += Conversions.ToString(-Conversion.Val(PictureBox22.BackColor == ac));
+			// The TextBox gets the bare pattern. The RichTextBox gets it wrapped as a two-line
+			// snippet, CTL = "<pattern>" followed by CodeToLED(). Both are overwritten on every
+			// click, so hand edits there are lost.
+			this.TextBox1.Text = str;
+			this.RichTextBox1.Text = "CTL = \"" + str + "\"\r\nCodeToLED()";
 		}
 
 		private void GroupBox1_Enter(object sender, EventArgs e)
